@@ -1,0 +1,12 @@
+using Entities.Models;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace PeldaTec.Entities.Models
+{
+    [Table("Master.ComplaintDocumentType")]
+    public class MasterComplaintDocumentType : BaseEntity
+    {
+        public string? Name { get; set; }
+        public int? EditingBy { get; set; }
+    }
+}

@@ -1,0 +1,24 @@
+namespace PeldaTec.Entities.ViewModel
+{
+    public class DIBMOByIdVM : LogUpdateVM
+    {
+        public int MotorId { get; set; }
+        public string FrameSize { get; set; }
+        public double? KW { get; set; }
+        public string BrakeSize { get; set; }
+        public string Description { get; set; }
+        public decimal? BrakePrice { get; set; }
+        public decimal? HRHF { get; set; }
+        public decimal? TFPrice { get; set; }
+        public decimal? VFan { get; set; }
+        public decimal? RSPrice { get; set; }
+        public string IndianCode { get; set; }
+        public decimal? GST { get; set; }
+        public decimal? IP { get; set; }
+        public decimal? FKM { get; set; }
+        public decimal? TwoW { get; set; }
+        public decimal? C { get; set; }
+        public int? EditingBy { get; set; }
+        public string EditingByName { get; set; }
+    }
+}

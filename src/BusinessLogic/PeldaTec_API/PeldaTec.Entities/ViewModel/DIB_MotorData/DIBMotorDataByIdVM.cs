@@ -1,0 +1,31 @@
+namespace PeldaTec.Entities.ViewModel
+{
+    public class ViewDIBMotorDataByIdVM : LogUpdateVM
+    {
+        public int MotorId { get; set; }
+        public string MotorType { get; set; }
+        public decimal? MotorPower { get; set; }
+        public string MotorFrequency { get; set; }
+        public decimal? MotorSpeed { get; set; }
+        public string MotorVoltage { get; set; }
+        public string CyclicDurationFactor { get; set; }
+        public string IEClass { get; set; }
+        public string ThermalClass { get; set; }
+        public decimal? Enclosure { get; set; }
+        public string WiringDiagram { get; set; }
+        public decimal? PinionSize { get; set; }
+        public string RatedCurrent { get; set; }
+        public string COS { get; set; }
+        public string BrakeSize { get; set; }
+        public string BrakeVoltage { get; set; }
+        public decimal? BrakeTorque { get; set; }
+        public string BrakeRectifier { get; set; }
+        public string BrakeReleasePosition { get; set; }
+        public string TBCableEntry { get; set; }
+        public string ForceCoolingFan { get; set; }
+        public string BackStopTorque { get; set; }
+        public string LiftOffSpeed { get; set; }
+        public int? EditingBy { get; set; }
+        public string EditingByName { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+using Entities;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
+
+#nullable disable
+
+namespace PeldaTec.Entities.Migrations
+{
+    [DbContext(typeof(RepositoryContext))]
+    [Migration("20250611095138_AddFieldEmailServiceSubject")]
+    public partial class AddFieldEmailServiceSubject : Migration
+    {
+    }
+}

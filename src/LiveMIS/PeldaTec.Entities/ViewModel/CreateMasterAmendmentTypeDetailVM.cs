@@ -1,0 +1,13 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace PeldaTec.Entities.ViewModel;
+public class CreateMasterAmendmentTypeDetailVM
+{
+    [Required]
+    public int MasterAmendmentTypeId { get; set; }
+    [Required]
+    public string Type { get; set; }
+    public string Comment { get; set; }
+    public string ShortName { get; set; }
+}

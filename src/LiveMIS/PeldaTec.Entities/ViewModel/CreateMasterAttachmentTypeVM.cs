@@ -1,0 +1,9 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace PeldaTec.Entities.ViewModel;
+public class CreateMasterAttachmentTypeVM
+{
+    [Required]
+    public string Type { get; set; }
+}

@@ -1,0 +1,12 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace PeldaTec.Entities.ViewModel;
+public class CreateMasterComplaintAdministratorVM
+{
+    [Required]
+    public int MasterComplaintTypeId { get; set; }
+    [Required]
+    public int MasterPlantId { get; set; }
+    [Required]
+    public int MasterEmployeeId { get; set; }
+}

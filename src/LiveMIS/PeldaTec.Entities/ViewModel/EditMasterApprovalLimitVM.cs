@@ -1,0 +1,15 @@
+using System;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace PeldaTec.Entities.ViewModel;
+public class EditMasterApprovalLimitVM : BaseEntityVM
+{
+    public DateTime EffectiveDate { get; set; }
+    public int ConfigureFinalApprovalId { get; set; }
+    public int MasterDesignationId { get; set; }
+    [Column(TypeName = "numeric(12, 2)")]
+    public decimal? LimitFrom { get; set; }
+    [Column(TypeName = "numeric(12, 2)")]
+    public decimal? LimitTo { get; set; }
+    public bool? IsForceEdit { get; set; } = false;
+}

@@ -1,0 +1,11 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace PeldaTec.Entities.ViewModel;
+public class EditMasterBackupTypeVM : BaseEntityVM
+{
+    [Required]
+    public string Type { get; set; }
+    public string ShortName { get; set; }
+    public bool? IsForceEdit { get; set; } = false;
+}

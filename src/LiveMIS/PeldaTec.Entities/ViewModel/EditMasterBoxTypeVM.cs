@@ -1,0 +1,9 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace PeldaTec.Entities.ViewModel;
+public class EditMasterBoxTypeVM : BaseEntityVM
+{
+    [Required]
+    public string Name { get; set; }
+    public bool? IsForceEdit { get; set; } = false;
+}

@@ -1,0 +1,10 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace PeldaTec.Entities.ViewModel;
+public class MasterCodeofNatureVM : LogUpdateVM
+{
+    [Required]
+    public string Name { get; set; }
+    public int? EditingBy { get; set; }
+    public string EditingByName { get; set; }
+}

@@ -1,0 +1,11 @@
+using global::Entities.Models;
+
+#nullable disable
+
+namespace PeldaTec.Entities.ViewModel
+{
+    public class SalesOfficeEmployeeEmail
+    {
+        public int? MasterEmployeeId { get; set; }
+    }
+}

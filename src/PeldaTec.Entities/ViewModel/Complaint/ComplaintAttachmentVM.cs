@@ -1,0 +1,58 @@
+using System;  
+using System.ComponentModel.DataAnnotations;  
+using System.ComponentModel.DataAnnotations.Schema;  
+using Microsoft.AspNetCore.Http;  
+using Microsoft.AspNetCore.Http.Features;  
+  
+namespace PeldaTec.Entities.ViewModel  
+{  
+    public class ComplaintAttachmentVM : LogUpdateVM
+    {
+
+        public string FileName { get; set; }
+
+        public string FilePath { get; set; }
+
+        public string SeedingValidityTypeValue { get; set; }
+
+        public string SystemName { get; set; }
+
+        public int? MasterAttachmentTypeId { get; set; }
+        public string AttachmentType { get; set; }
+        public int? MasterSubAttachmentTypeId { get; set; }
+        public string SubAttachmentType { get; set; }
+        public DateTime Date { get; set; }
+
+    }
+
+    public class ComplaintAttachmentModelVM
+    {
+        public IFormFile Attachment { get; set; }
+
+        public string SeedingValidityTypeValue { get; set; }
+        public string SystemName { get; set; }
+        public int? MasterSubAttachmentTypeId { get; set; }
+        public DateTime Date { get; set; }
+        public int? Id { get; set; }
+
+    }
+
+    public class ViewComplaintAttachmentVM: BaseEntityVM
+    { 
+        public string FileName { get; set; }
+
+        public string FilePath { get; set; } 
+
+        public string SeedingValidityTypeValue { get; set; }
+
+        public string SystemName { get; set; }
+        public int? MasterAttachmentTypeId { get; set; }
+        public string AttachmentType { get; set; }
+        public int? MasterSubAttachmentTypeId { get; set; }
+        public string SubAttachmentType { get; set; }
+        public string Date { get; set; }
+
+        public string CreatedDate { get; set; }
+        public string ModifiedDate { get; set; }
+    }
+}

@@ -1,0 +1,34 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace PeldaTec.Entities.ViewModel
+{
+    /// <summary>
+    /// Industry Type ViewModel
+    /// </summary>
+    public class MasterIndustryTypeVM : LogUpdateVM
+    {
+        /// <summary>
+        /// Industry Type Code
+        /// </summary>
+        public string SapCode { get; set; }
+
+        /// <summary>
+        /// Industry Type Description
+        /// </summary>
+        [Required]
+        public string Type { get; set; }
+
+        /// <summary>
+        /// Store Employee Id of the Employee whose details are been under EditState
+        /// So no one else can edit at that time
+        /// </summary>
+        public int? EditingBy { get; set; }
+
+        /// <summary>
+        /// Store Employee Name of the Employee whose details are been under EditState
+        /// for Information purpose, so another person can understand who is editing this record
+        /// </summary>
+        public string EditingByName { get; set; }
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+
+namespace PeldaTec.Entities.ViewModel
+{
+    public class CustomerAttachmentVM : LogUpdateVM
+    {
+        public string FileName { get; set; }
+        public string FilePath { get; set; }
+        public string SeedingValidityTypeValue { get; set; }
+        public string SystemName { get; set; }
+        public int? MasterAttachmentTypeId { get; set; }
+        public string AttachmentType { get; set; }
+        public int? MasterSubAttachmentTypeId { get; set; }
+        public string SubAttachmentType { get; set; }
+        public DateTime Date { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+using PeldaTec.Entities.ViewModel;
+using System.ComponentModel.DataAnnotations;
+
+namespace PeldaTec.Entities.ViewModel
+{
+    public class SeedingLinkTypeVM : BaseEntityVM
+    {
+        /// <summary>
+        /// Value.
+        /// </summary>
+        [Required]
+        public string Value { get; set; }
+    }
+}

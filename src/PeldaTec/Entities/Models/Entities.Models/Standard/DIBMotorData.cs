@@ -1,0 +1,40 @@
+using System.ComponentModel.DataAnnotations.Schema;
+using Entities.Models;
+
+#nullable disable
+namespace PeldaTec.Entities.Models
+{
+    public class DIBMotorData : BaseEntity
+    {
+        [Column(TypeName = "numeric(18, 0)")]
+        public int MotorId { get; set; }
+        public string MotorType { get; set; }
+        [Column(TypeName = "numeric(12, 3)")]
+        public decimal? MotorPower { get; set; }
+        public string MotorFrequency { get; set; }
+        [Column(TypeName = "numeric(12, 3)")]
+        public decimal? MotorSpeed { get; set; }
+        public string MotorVoltage { get; set; }
+        public string CyclicDurationFactor { get; set; }
+        public string IEClass { get; set; }
+        public string ThermalClass { get; set; }
+        [Column(TypeName = "numeric(12, 3)")]
+        public decimal? Enclosure { get; set; }
+        public string WiringDiagram { get; set; }
+        [Column(TypeName = "numeric(12, 3)")]
+        public decimal? PinionSize { get; set; }
+        public string RatedCurrent { get; set; }
+        public string COS { get; set; }
+        public string BrakeSize { get; set; }
+        public string BrakeVoltage { get; set; }
+        [Column(TypeName = "numeric(12, 3)")]
+        public decimal? BrakeTorque { get; set; }
+        public string BrakeRectifier { get; set; }
+        public string BrakeReleasePosition { get; set; }
+        public string TBCableEntry { get; set; }
+        public string ForceCoolingFan { get; set; }
+        public string BackStopTorque { get; set; }
+        public string LiftOffSpeed { get; set; }
+        public int? EditingBy { get; set; }
+    }
+}

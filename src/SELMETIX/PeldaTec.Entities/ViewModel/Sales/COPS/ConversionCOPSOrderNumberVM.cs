@@ -1,0 +1,7 @@
+namespace PeldaTec.Entities.ViewModel
+{
+    public class ConversionCOPSOrderNumberVM
+    {
+        public int? OrderNumber { get; set; }
+    }
+}

@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+
+namespace PeldaTec.Entities.ViewModel
+{
+    public class ViewCopsHeaderByIdVM : LogUpdateVM
+    {
+        [Required]
+        public string DocumentNo { get; set; }
+        public string Subject { get; set; }
+        public string SeedingCopsStatusValue { get; set; }
+        public string Remarks { get; set; }
+        public int WaitingUserId { get; set; }
+        public string WaitingUser { get; set; }
+        public int FlowCreatorId { get; set; }
+        public string FlowCreator { get; set; }
+        public bool IsFlowAssigned { get; set; }
+        public bool IsCopsAssigned { get; set; }
+        public bool CreatedFromEmailService { get; set; }
+        public string EmailServiceSubject { get; set; }
+        public bool? IsEmailtoFlow { get; set; }
+        public string FlowEmailBody { get; set; }
+        public string MessageId { get; set; }
+        public int? EditingBy { get; set; }
+        public List<COPSOrderNumberVM> OrderNumberList { get; set; }
+        public string EditingByName { get; set; }
+        public int? MasterPriorityId { get; set; }
+        public string PriorityColor { get; set; }
+        public string PriorityName { get; set; }
+        public List<ViewCOPSAttachmentVM> Attachments { get; set; }
+        public List<COPSDetailVM> Detail { get; set; }
+        public List<CopsHistoryVM> History { get; set; }
+    }
+}

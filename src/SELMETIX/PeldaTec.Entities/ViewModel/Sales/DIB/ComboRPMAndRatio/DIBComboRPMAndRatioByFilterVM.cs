@@ -1,0 +1,7 @@
+namespace PeldaTec.Entities.ViewModel
+{
+    public class DIBComboRPMAndRatioByFilterVM
+    {
+        public string Combo { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+
+namespace PeldaTec.Entities.ViewModel
+{
+    public class BulkDIBFlangePriceResponseVM
+    {
+        public List<BulkDIBFlangePriceVM> FailedList { get; set; }
+        public List<BulkDIBFlangePriceVM> SuccessList { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace PeldaTec.Entities.ViewModel
+{
+    public class DIBFlangePriceByFilterVM
+    {
+        public string FrameSize { get; set; }
+        public int? B5FlangeRingTanNo { get; set; }
+    }
+}

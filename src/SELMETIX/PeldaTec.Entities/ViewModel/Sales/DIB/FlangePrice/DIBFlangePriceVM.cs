@@ -1,0 +1,12 @@
+using Entities.Models;
+
+namespace PeldaTec.Entities.ViewModel
+{
+    public class DIBFlangePriceVM : BaseEntity
+    {
+        public string FrameSize { get; set; }
+        public int? B5FlangeRingOD { get; set; }
+        public int? B5FlangeRingTanNo { get; set; }
+        public decimal? NonBrakePrice { get; set; }
+    }
+}

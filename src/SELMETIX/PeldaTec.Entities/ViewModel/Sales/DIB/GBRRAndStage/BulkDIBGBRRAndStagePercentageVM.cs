@@ -1,0 +1,7 @@
+namespace PeldaTec.Entities.ViewModel
+{
+    public class BulkDIBGBRRAndStagePercentageVM
+    {
+        public decimal? PercentageIncrease { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace PeldaTec.Entities.ViewModel
+{
+    public class DIBGBRRAndStageByFilterVM
+    {
+        public string GBCombination { get; set; }
+    }
+}

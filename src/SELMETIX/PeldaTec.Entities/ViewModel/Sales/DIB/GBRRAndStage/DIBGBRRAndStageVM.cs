@@ -1,0 +1,12 @@
+using Entities.Models;
+
+namespace PeldaTec.Entities.ViewModel
+{
+    public class DIBGBRRAndStageVM : BaseEntity
+    {
+        public string GBCombination { get; set; }
+        public decimal? Price { get; set; }
+        public decimal? PercentageIncrease { get; set; }
+        public decimal? FinalPrice { get; set; }
+    }
+}
