@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 using Entities.Models;
-using QuoteHeaderApproval.Entities.ViewModel;
 using System;
 using System.ComponentModel.DataAnnotations.Schema;
-using PeldaTec.Entities.Viewmodel;
 
 namespace PeldaTec.Entities.ViewModel
 {

@@ -52,6 +52,15 @@ namespace Entities.ViewModel
   
   
   
+    public class Column
+    {
+        public string data { get; set; }
+        public string name { get; set; }
+        public bool searchable { get; set; }
+        public bool orderable { get; set; }
+        public Search search { get; set; }
+    }
+
     public class Order  
     {  
         public int column { get; set; }  

@@ -1,4 +1,3 @@
-using PeldaTec.Entities.Model;
 using System.ComponentModel.DataAnnotations;
 
 namespace PeldaTec.Entities.ViewModel

@@ -1,4 +1,3 @@
-using PeldaTec.Entities.Model;
 using Microsoft.AspNetCore.Http;
 using System;
 using System.ComponentModel.DataAnnotations;

@@ -1,4 +1,3 @@
-using PeldaTec.Entities.Model;
 using System;
 using System.ComponentModel.DataAnnotations;
 

@@ -18,6 +18,14 @@ namespace Entities.ViewModel
         public string SearchValue { get; set; }
     }
 
+    public class SearchBy
+    {
+        public string FieldName { get; set; }
+        public string Parameter { get; set; }
+        public string FieldValue { get; set; }
+        public string ConditionWith { get; set; }
+    }
+
     public class PaginationBy : Pagination
     {
         public IEnumerable<SearchBy> SearchBy { get; set; }

@@ -1,4 +1,3 @@
-using PeldaTec.Entities.DriveApp;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
