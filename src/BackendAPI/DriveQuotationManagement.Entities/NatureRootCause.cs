@@ -1,0 +1,14 @@
+using Entities.Models;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace PeldaTec.Entities.Models
+{
+    [Table("Master.NatureRootCause")]
+    public class MasterNatureRootCause : BaseEntity
+    {
+        [Required]
+        public string Name { get; set; } = null!;
+        public int? EditingBy { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+using Entities.Models;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace PeldaTec.Entities.Models
+{
+    [Table("Master.SubDepartment")]
+    public class MasterSubDepartment : BaseEntity
+    {
+        [Required]
+        public string Name { get; set; } = null!;
+        public int MasterDepartmentId { get; set; }
+        public virtual MasterDepartment MasterDepartment { get; set; } = null!;
+        public int? EditingBy { get; set; }
+    }
+}
