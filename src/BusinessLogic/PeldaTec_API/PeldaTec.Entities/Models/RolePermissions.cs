@@ -1,0 +1,9 @@
+using Entities.Models;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace PeldaTec.Entities.Models
+{
+    public class RolePermissions : BaseEntity
+    {
+    }
+}
