@@ -2,6 +2,7 @@ using PeldaTec.Entities.Models;
 using PeldaTec.Entities.Common;
 using Microsoft.EntityFrameworkCore;
 using System.Linq;
+using System.Reflection;
 
 namespace Entities
 {
@@ -14,7 +15,9 @@ namespace Entities
         }
         protected override void OnModelCreating(ModelBuilder modelbuilder)
         {
-            new SeedingData();
+            var seedingData = new SeedingData();
+            foreach (var seed in typeof(SeedingData).GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
+                seed.Invoke(seedingData, new object[] { modelbuilder });
             foreach (var foreignkey in modelbuilder.Model.GetEntityTypes()
           .SelectMany(e => e.GetForeignKeys()))
             {

@@ -1,0 +1,13 @@
+namespace PeldaTec.Entities.Models
+{
+    using global::Entities.Models;
+    using System.ComponentModel.DataAnnotations;
+    using System.ComponentModel.DataAnnotations.Schema;
+
+    [Table("Seeding.CodeofNature")]
+    public class SeedingCodeofNature : BaseEntity
+    {
+        [Required]
+        public string Value { get; set; }
+    }
+}
