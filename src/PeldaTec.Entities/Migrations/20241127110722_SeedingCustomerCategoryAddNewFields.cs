@@ -1,6 +1,8 @@
 using Entities;
+using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
+using Microsoft.EntityFrameworkCore.SqlServer.Metadata.Internal;
 
 #nullable disable
 
@@ -11,6 +13,8 @@ namespace PeldaTec.Entities.Migrations
     [Migration("20241127110722_SeedingCustomerCategoryAddNewFields")]
     public partial class SeedingCustomerCategoryAddNewFields : Migration
     {
+        public SeedingCustomerCategoryAddNewFields() {}
+
         /// <inheritdoc />
         protected override void Up(MigrationBuilder migrationBuilder)
         {

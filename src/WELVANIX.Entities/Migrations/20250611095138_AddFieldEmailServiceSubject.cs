@@ -7,8 +7,6 @@ using Entities;
 
 namespace PeldaTec.Entities.Migrations
 {
-    [DbContext(typeof(RepositoryContext))]
-    [Migration("20250611095138_AddFieldEmailServiceSubject")]
     public partial class AddFieldEmailServiceSubject : Migration
     {
         protected override void Up(MigrationBuilder migrationBuilder)

@@ -10,5 +10,24 @@ namespace PeldaTec.Entities.Migrations
     [Migration("20240529070811_AddFieldIsReminderSent")]
     public partial class AddFieldIsReminderSent : Migration
     {
+        /// <inheritdoc />
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.AddColumn<bool>(
+                name: "IsReminderSent",
+                table: "DriveFlow.Reminder",
+                type: "bit",
+                nullable: false,
+                defaultValue: false);
+        }
+
+        /// <inheritdoc />
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.DropColumn(
+                name: "IsReminderSent",
+                table: "DriveFlow.Reminder");
+        }
+
     }
 }
