@@ -11,7 +11,9 @@ namespace PeldaTec.Entities.Migrations
     /// </summary>
     [DbContext(typeof(RepositoryContext))]
     [Migration("20240524101948_AddDriveFlowReminder")]
-    public partial class AddDriveFlowReminder : Migration {public AddDriveFlowReminder() { }
+    public partial class AddDriveFlowReminder : Migration
+    {
+        public AddDriveFlowReminder() { }
 
         /// <inheritdoc />
         protected override void Up(MigrationBuilder migrationBuilder)
