@@ -100,12 +100,15 @@ namespace PeldaTec.Entities.Tests
                 Attachments = new List<COPSAttachment> { new COPSAttachment { FileName = "po.pdf", Date = Day } },
                 History = new List<COPSHistory> { new COPSHistory { FromEmployeeId = e, ToEmployeeId = e, SeedingCopsStatusValue = "Created" } },
             });
+            Store(new CopsEmployeeLoadLog { MasterEmployeeId = e, OwnBranchLoad = 3, OtherBranchLoad = 1, Date = Day });
 
             using var context = database.NewContext();
             var read = context.COPSHeader.Include(h => h.Detail).Include(h => h.Attachments).Include(h => h.History).ThenInclude(h => h.ToEmployee)
                 .Include(h => h.WaitingUser).Single(h => h.Id == header.Id);
             Assert.Equal(("Created", "po.pdf", "Asha Patil"), (read.Detail.Single().SeedingCopsStatusValue, read.Attachments.Single().FileName, read.History.Single().ToEmployee.Name));
             Assert.Equal("Asha Patil", read.WaitingUser.Name);
+            var load = context.CopsEmployeeLoadLog.Include(l => l.MasterEmployee).Single(l => l.MasterEmployeeId == e);
+            Assert.Equal(("Asha Patil", 3, 1), (load.MasterEmployee.Name, load.OwnBranchLoad, load.OtherBranchLoad));
         }
 
         [Fact]
@@ -255,12 +258,16 @@ namespace PeldaTec.Entities.Tests
             var user = new User { Role = new Role { RoleName = Role.Admin } };
             Store(new UserRights { User = user, ModulesId = 1, IfAccessGranted = 1, IsAddAllowed = true, IsEditAllowed = true });
             Store(new Menu { Name = "Quotation", Link = "/quotation", Icon = "file", Sorting = 1 });
+            var template = Store(new Template { MasterEmployeeId = masters.Employee.Id, ModulesId = 1, TemplateName = "Standard quote" });
+            Store(new TemplateDetail { TemplateId = template.Id, Key = "validity", Value = "30 days" });
 
             using var context = database.NewContext();
             var right = context.UserRights.Include(r => r.User.Role).Include(r => r.Modules).Single(r => r.UserId == user.Id);
             Assert.Equal(("Admin", "Quotation", 1, true, false), (right.User.Role.RoleName, right.Modules.Name, right.IfAccessGranted, right.IsAddAllowed, right.IsDeleteAllowed));
             Assert.Contains(context.Set<Role>().Include(r => r.Users).Single(r => r.Id == user.RoleId).Users, u => u.Id == user.Id);
             Assert.Equal("/quotation", context.Menus.Single(m => m.Name == "Quotation").Link);
+            var detail = context.TemplateDetails.Single(d => d.TemplateId == template.Id);
+            Assert.Equal(("validity", "30 days"), (detail.Key, detail.Value));
         }
     }
 }

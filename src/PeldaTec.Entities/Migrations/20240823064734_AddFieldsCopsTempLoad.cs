@@ -5,9 +5,7 @@ using Microsoft.EntityFrameworkCore.Migrations;
 
 namespace PeldaTec.Entities.Migrations
 {
-    /// <summary>
-    /// Adds CurrentLoad and AvailableLoad to CopsLoadTemp, after AddCopsLoadTemp and AddFieldsCopsTempLoad1.
-    /// </summary>
+    /// <inheritdoc />
     [DbContext(typeof(global::Entities.RepositoryContext))]
     [Migration("20240823064734_AddFieldsCopsTempLoad")]
     public partial class AddFieldsCopsTempLoad : Migration
@@ -15,6 +13,7 @@ namespace PeldaTec.Entities.Migrations
         /// <inheritdoc />
         protected override void Up(MigrationBuilder migrationBuilder)
         {
+            // Adds CurrentLoad and AvailableLoad to CopsLoadTemp, after AddCopsLoadTemp and AddFieldsCopsTempLoad1.
             migrationBuilder.AddColumn<decimal>(
                 name: "CurrentLoad",
                 table: "CopsLoadTemp",

@@ -25,6 +25,7 @@ namespace Entities
             }
         }
         public DbSet<Template> Templates { get; set; }
+        public DbSet<TemplateDetail> TemplateDetails { get; set; }
         public DbSet<Entities.Models.User> Users { get; set; }
         public DbSet<Entities.Models.Layout> Layouts { get; set; }
         public DbSet<Entities.Models.Menu> Menus { get; set; }
@@ -226,6 +227,7 @@ namespace Entities
         public DbSet<DriveFlowReminder> DriveFlowReminder { get; set; }
         public DbSet<MappingSalesOfficeEmployeeEmail> MappingSalesOfficeEmployeeEmail { get; set; }
         public DbSet<CopsLoadTemp> CopsLoadTemp { get; set; }
+        public DbSet<CopsEmployeeLoadLog> CopsEmployeeLoadLog { get; set; }
         public DbSet<DIBComboRPMAndRatio> DIBComboRPMAndRatio { get; set; }
 
         public DbSet<DIBFlangePrice> DIBFlangePrice { get; set; }
