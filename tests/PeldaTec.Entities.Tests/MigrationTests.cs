@@ -2,6 +2,7 @@ using Entities;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
+using Microsoft.EntityFrameworkCore.Metadata;
 using Xunit;
 
 namespace PeldaTec.Entities.Tests
@@ -38,6 +39,21 @@ namespace PeldaTec.Entities.Tests
             Assert.DoesNotContain("SubCategory", script);
             Assert.Contains("CREATE TABLE [Configure.DIBTag]", script);
             Assert.Contains("ALTER TABLE [COPS.Header] ADD [EmailServiceSubject] nvarchar(max) NULL;", script);
+        }
+
+        [Fact]
+        public void ModelBuiltAgainLaterNeedsNoNewMigration()
+        {
+            // Each context builds its own model here, as a later `dotnet ef migrations add` would.
+            RepositoryContext NewContext() => new RepositoryContext(new DbContextOptionsBuilder<RepositoryContext>()
+                .UseSqlServer("Server=127.0.0.1,1;Database=PeldaTec;").EnableServiceProviderCaching(false).Options);
+            using var first = NewContext();
+            var firstModel = first.GetService<IDesignTimeModel>().Model.GetRelationalModel();
+            Thread.Sleep(20);
+            using var second = NewContext();
+            var secondModel = second.GetService<IDesignTimeModel>().Model.GetRelationalModel();
+
+            Assert.Empty(second.GetService<IMigrationsModelDiffer>().GetDifferences(firstModel, secondModel));
         }
     }
 }

@@ -5,6 +5,9 @@ namespace PeldaTec.Entities.Common
 {
     public class SeedingData
     {
+        // Seed rows keep one fixed date: HasData values that change on every model build make each new migration rewrite them.
+        private static readonly DateTime SeedDate = new DateTime(2024, 1, 1);
+
         public void SeedingAdvancePayableData(ModelBuilder modelbuilder)
         {
             modelbuilder.Entity<SeedingAdvancePayable>().HasData(
@@ -14,7 +17,7 @@ namespace PeldaTec.Entities.Common
                 Value = "Cash",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now
+                CreatedDate = SeedDate, ModifiedDate = SeedDate
             },
            new SeedingAdvancePayable
            {
@@ -22,7 +25,7 @@ namespace PeldaTec.Entities.Common
                Value = "Percentage",
                IsActive = true,
                IsDelete = false,
-               CreatedDate = DateTime.Now
+               CreatedDate = SeedDate, ModifiedDate = SeedDate
            });
         }
 
@@ -35,7 +38,7 @@ namespace PeldaTec.Entities.Common
                 Value = "Create",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now
+                CreatedDate = SeedDate, ModifiedDate = SeedDate
             },
            new SeedingApprovalEvent
            {
@@ -43,7 +46,7 @@ namespace PeldaTec.Entities.Common
                Value = "Approve",
                IsActive = true,
                IsDelete = false,
-               CreatedDate = DateTime.Now
+               CreatedDate = SeedDate, ModifiedDate = SeedDate
            },
            new SeedingApprovalEvent
            {
@@ -51,7 +54,7 @@ namespace PeldaTec.Entities.Common
                Value = "Reject",
                IsActive = true,
                IsDelete = false,
-               CreatedDate = DateTime.Now
+               CreatedDate = SeedDate, ModifiedDate = SeedDate
            },
            new SeedingApprovalEvent
            {
@@ -59,7 +62,7 @@ namespace PeldaTec.Entities.Common
                Value = "Close",
                IsActive = true,
                IsDelete = false,
-               CreatedDate = DateTime.Now
+               CreatedDate = SeedDate, ModifiedDate = SeedDate
            });
         }
 
@@ -72,7 +75,7 @@ namespace PeldaTec.Entities.Common
                 Value = "Created",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now
+                CreatedDate = SeedDate, ModifiedDate = SeedDate
             },
            new SeedingApprovalStatus
            {
@@ -80,7 +83,7 @@ namespace PeldaTec.Entities.Common
                Value = "Pending",
                IsActive = true,
                IsDelete = false,
-               CreatedDate = DateTime.Now
+               CreatedDate = SeedDate, ModifiedDate = SeedDate
            },
            new SeedingApprovalStatus
            {
@@ -88,7 +91,7 @@ namespace PeldaTec.Entities.Common
                Value = "Authorized",
                IsActive = true,
                IsDelete = false,
-               CreatedDate = DateTime.Now
+               CreatedDate = SeedDate, ModifiedDate = SeedDate
            },
            new SeedingApprovalStatus
            {
@@ -96,7 +99,7 @@ namespace PeldaTec.Entities.Common
                Value = "Closed",
                IsActive = true,
                IsDelete = false,
-               CreatedDate = DateTime.Now
+               CreatedDate = SeedDate, ModifiedDate = SeedDate
            });
         }
 
@@ -109,7 +112,7 @@ namespace PeldaTec.Entities.Common
                 Value = "PB",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now
+                CreatedDate = SeedDate, ModifiedDate = SeedDate
             },
            new SeedingBoxType
            {
@@ -117,7 +120,7 @@ namespace PeldaTec.Entities.Common
                Value = "WB",
                IsActive = true,
                IsDelete = false,
-               CreatedDate = DateTime.Now
+               CreatedDate = SeedDate, ModifiedDate = SeedDate
            },
            new SeedingBoxType
            {
@@ -125,7 +128,7 @@ namespace PeldaTec.Entities.Common
                Value = "-",
                IsActive = true,
                IsDelete = false,
-               CreatedDate = DateTime.Now
+               CreatedDate = SeedDate, ModifiedDate = SeedDate
            },
            new SeedingBoxType
            {
@@ -133,7 +136,7 @@ namespace PeldaTec.Entities.Common
                Value = "NA",
                IsActive = true,
                IsDelete = false,
-               CreatedDate = DateTime.Now
+               CreatedDate = SeedDate, ModifiedDate = SeedDate
            });
         }
 
@@ -146,7 +149,7 @@ namespace PeldaTec.Entities.Common
                 Value = "Tansit Damage",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now
+                CreatedDate = SeedDate, ModifiedDate = SeedDate
             },
            new SeedingCodeofNature
            {
@@ -154,7 +157,7 @@ namespace PeldaTec.Entities.Common
                Value = "Wrong Delivery",
                IsActive = true,
                IsDelete = false,
-               CreatedDate = DateTime.Now
+               CreatedDate = SeedDate, ModifiedDate = SeedDate
            },
            new SeedingCodeofNature
            {
@@ -162,7 +165,7 @@ namespace PeldaTec.Entities.Common
                Value = "Delay in Tansit",
                IsActive = true,
                IsDelete = false,
-               CreatedDate = DateTime.Now
+               CreatedDate = SeedDate, ModifiedDate = SeedDate
            },
            new SeedingCodeofNature
            {
@@ -170,7 +173,7 @@ namespace PeldaTec.Entities.Common
                Value = "Document Error",
                IsActive = true,
                IsDelete = false,
-               CreatedDate = DateTime.Now
+               CreatedDate = SeedDate, ModifiedDate = SeedDate
            },
            new SeedingCodeofNature
            {
@@ -178,7 +181,7 @@ namespace PeldaTec.Entities.Common
                Value = "Short Delivery",
                IsActive = true,
                IsDelete = false,
-               CreatedDate = DateTime.Now
+               CreatedDate = SeedDate, ModifiedDate = SeedDate
            },
            new SeedingCodeofNature
            {
@@ -186,7 +189,7 @@ namespace PeldaTec.Entities.Common
                Value = "Administrative",
                IsActive = true,
                IsDelete = false,
-               CreatedDate = DateTime.Now
+               CreatedDate = SeedDate, ModifiedDate = SeedDate
            },
            new SeedingCodeofNature
            {
@@ -194,7 +197,7 @@ namespace PeldaTec.Entities.Common
                Value = "Content Damage",
                IsActive = true,
                IsDelete = false,
-               CreatedDate = DateTime.Now
+               CreatedDate = SeedDate, ModifiedDate = SeedDate
            },
            new SeedingCodeofNature
            {
@@ -202,7 +205,7 @@ namespace PeldaTec.Entities.Common
                Value = "Others",
                IsActive = true,
                IsDelete = false,
-               CreatedDate = DateTime.Now
+               CreatedDate = SeedDate, ModifiedDate = SeedDate
            });
         }
 
@@ -215,7 +218,7 @@ namespace PeldaTec.Entities.Common
                 Value = "Private Limited",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now
+                CreatedDate = SeedDate, ModifiedDate = SeedDate
             },
            new SeedingCompanyType
            {
@@ -223,7 +226,7 @@ namespace PeldaTec.Entities.Common
                Value = "Public Limited",
                IsActive = true,
                IsDelete = false,
-               CreatedDate = DateTime.Now
+               CreatedDate = SeedDate, ModifiedDate = SeedDate
            },
            new SeedingCompanyType
            {
@@ -231,7 +234,7 @@ namespace PeldaTec.Entities.Common
                Value = "Proprietorship",
                IsActive = true,
                IsDelete = false,
-               CreatedDate = DateTime.Now
+               CreatedDate = SeedDate, ModifiedDate = SeedDate
            },
            new SeedingCompanyType
            {
@@ -239,7 +242,7 @@ namespace PeldaTec.Entities.Common
                Value = "Partnership",
                IsActive = true,
                IsDelete = false,
-               CreatedDate = DateTime.Now
+               CreatedDate = SeedDate, ModifiedDate = SeedDate
            },
            new SeedingCompanyType
            {
@@ -247,7 +250,7 @@ namespace PeldaTec.Entities.Common
                Value = "LLP",
                IsActive = true,
                IsDelete = false,
-               CreatedDate = DateTime.Now
+               CreatedDate = SeedDate, ModifiedDate = SeedDate
            });
         }
 
@@ -260,7 +263,7 @@ namespace PeldaTec.Entities.Common
                 Value = "Acceptable",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now
+                CreatedDate = SeedDate, ModifiedDate = SeedDate
             },
            new SeedingComplaintAcceptedStatus
            {
@@ -268,7 +271,7 @@ namespace PeldaTec.Entities.Common
                Value = "Not Acceptable",
                IsActive = true,
                IsDelete = false,
-               CreatedDate = DateTime.Now
+               CreatedDate = SeedDate, ModifiedDate = SeedDate
            },
              new SeedingComplaintAcceptedStatus
              {
@@ -276,7 +279,7 @@ namespace PeldaTec.Entities.Common
                  Value = "Under Analyze",
                  IsActive = true,
                  IsDelete = false,
-                 CreatedDate = DateTime.Now
+                 CreatedDate = SeedDate, ModifiedDate = SeedDate
              });
         }
 
@@ -289,7 +292,7 @@ namespace PeldaTec.Entities.Common
                 Value = "Customer",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now
+                CreatedDate = SeedDate, ModifiedDate = SeedDate
             },
            new SeedingComplaintDocumentType
            {
@@ -297,7 +300,7 @@ namespace PeldaTec.Entities.Common
                Value = "Internal",
                IsActive = true,
                IsDelete = false,
-               CreatedDate = DateTime.Now
+               CreatedDate = SeedDate, ModifiedDate = SeedDate
            });
         }
 
@@ -310,7 +313,7 @@ namespace PeldaTec.Entities.Common
                 Value = "Open",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now
+                CreatedDate = SeedDate, ModifiedDate = SeedDate
             },
            new SeedingComplaintStatus
            {
@@ -318,7 +321,7 @@ namespace PeldaTec.Entities.Common
                Value = "Completed",
                IsActive = true,
                IsDelete = false,
-               CreatedDate = DateTime.Now
+               CreatedDate = SeedDate, ModifiedDate = SeedDate
            },
            new SeedingComplaintStatus
            {
@@ -326,7 +329,7 @@ namespace PeldaTec.Entities.Common
                Value = "Closed",
                IsActive = true,
                IsDelete = false,
-               CreatedDate = DateTime.Now
+               CreatedDate = SeedDate, ModifiedDate = SeedDate
            });
         }
 
@@ -341,7 +344,7 @@ namespace PeldaTec.Entities.Common
                 Description = "Receipt to flow",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now
+                CreatedDate = SeedDate, ModifiedDate = SeedDate
             },
            new SeedingCOPSStatus
            {
@@ -351,7 +354,7 @@ namespace PeldaTec.Entities.Common
                Description = "Start of processing order",
                IsActive = true,
                IsDelete = false,
-               CreatedDate = DateTime.Now
+               CreatedDate = SeedDate, ModifiedDate = SeedDate
            },
            new SeedingCOPSStatus
            {
@@ -361,7 +364,7 @@ namespace PeldaTec.Entities.Common
                Description = "Due to some issue, the order on HOLD, not processing further",
                IsActive = true,
                IsDelete = false,
-               CreatedDate = DateTime.Now
+               CreatedDate = SeedDate, ModifiedDate = SeedDate
            },
            new SeedingCOPSStatus
            {
@@ -371,7 +374,7 @@ namespace PeldaTec.Entities.Common
                Description = "During processing order",
                IsActive = true,
                IsDelete = false,
-               CreatedDate = DateTime.Now
+               CreatedDate = SeedDate, ModifiedDate = SeedDate
            },
            new SeedingCOPSStatus
            {
@@ -381,7 +384,7 @@ namespace PeldaTec.Entities.Common
                Description = "",
                IsActive = true,
                IsDelete = false,
-               CreatedDate = DateTime.Now
+               CreatedDate = SeedDate, ModifiedDate = SeedDate
            },
                  new SeedingCOPSStatus
                  {
@@ -391,7 +394,7 @@ namespace PeldaTec.Entities.Common
                      Description = "Order sent for Engineer's approval",
                      IsActive = true,
                      IsDelete = false,
-                     CreatedDate = DateTime.Now
+                     CreatedDate = SeedDate, ModifiedDate = SeedDate
                  },
                  new SeedingCOPSStatus
                  {
@@ -401,7 +404,7 @@ namespace PeldaTec.Entities.Common
                      Description = "After approval you select the option, system will ask coordinator to convert to flow",
                      IsActive = true,
                      IsDelete = false,
-                     CreatedDate = DateTime.Now
+                     CreatedDate = SeedDate, ModifiedDate = SeedDate
                  },
                  new SeedingCOPSStatus
                  {
@@ -411,7 +414,7 @@ namespace PeldaTec.Entities.Common
                      Description = "Closed",
                      IsActive = true,
                      IsDelete = false,
-                     CreatedDate = DateTime.Now
+                     CreatedDate = SeedDate, ModifiedDate = SeedDate
                  }
                 );
         }
@@ -425,7 +428,7 @@ namespace PeldaTec.Entities.Common
                 Value = "INR",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now
+                CreatedDate = SeedDate, ModifiedDate = SeedDate
             },
            new SeedingCurrencyType
            {
@@ -433,7 +436,7 @@ namespace PeldaTec.Entities.Common
                Value = "EURO",
                IsActive = true,
                IsDelete = false,
-               CreatedDate = DateTime.Now
+               CreatedDate = SeedDate, ModifiedDate = SeedDate
            },
            new SeedingCurrencyType
            {
@@ -441,7 +444,7 @@ namespace PeldaTec.Entities.Common
                Value = "USD",
                IsActive = true,
                IsDelete = false,
-               CreatedDate = DateTime.Now
+               CreatedDate = SeedDate, ModifiedDate = SeedDate
            });
         }
 
@@ -454,7 +457,7 @@ namespace PeldaTec.Entities.Common
                 Value = "PaymentType",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now
+                CreatedDate = SeedDate, ModifiedDate = SeedDate
             },
            new SeedingCustomerAprovalType
            {
@@ -462,7 +465,7 @@ namespace PeldaTec.Entities.Common
                Value = "MasterType",
                IsActive = true,
                IsDelete = false,
-               CreatedDate = DateTime.Now
+               CreatedDate = SeedDate, ModifiedDate = SeedDate
            });
         }
 
@@ -475,7 +478,7 @@ namespace PeldaTec.Entities.Common
                 Value = "OEM -- General",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now
+                CreatedDate = SeedDate, ModifiedDate = SeedDate
             },
            new SeedingCustomerCategory
            {
@@ -483,7 +486,7 @@ namespace PeldaTec.Entities.Common
                Value = "Enduser -- general",
                IsActive = true,
                IsDelete = false,
-               CreatedDate = DateTime.Now
+               CreatedDate = SeedDate, ModifiedDate = SeedDate
            },
            new SeedingCustomerCategory
            {
@@ -491,7 +494,7 @@ namespace PeldaTec.Entities.Common
                Value = "Dealer/Partner--gen.",
                IsActive = true,
                IsDelete = false,
-               CreatedDate = DateTime.Now
+               CreatedDate = SeedDate, ModifiedDate = SeedDate
            });
         }
 
@@ -504,7 +507,7 @@ namespace PeldaTec.Entities.Common
                 Value = "Common",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now
+                CreatedDate = SeedDate, ModifiedDate = SeedDate
             },
            new SeedingCustomerType
            {
@@ -512,7 +515,7 @@ namespace PeldaTec.Entities.Common
                Value = "Regular",
                IsActive = true,
                IsDelete = false,
-               CreatedDate = DateTime.Now
+               CreatedDate = SeedDate, ModifiedDate = SeedDate
            });
         }
 
@@ -525,7 +528,7 @@ namespace PeldaTec.Entities.Common
                 Value = "L1",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now
+                CreatedDate = SeedDate, ModifiedDate = SeedDate
             },
            new SeedingDesignationLevel
            {
@@ -533,7 +536,7 @@ namespace PeldaTec.Entities.Common
                Value = "L2",
                IsActive = true,
                IsDelete = false,
-               CreatedDate = DateTime.Now
+               CreatedDate = SeedDate, ModifiedDate = SeedDate
            },
              new SeedingDesignationLevel
              {
@@ -541,7 +544,7 @@ namespace PeldaTec.Entities.Common
                  Value = "L3",
                  IsActive = true,
                  IsDelete = false,
-                 CreatedDate = DateTime.Now
+                 CreatedDate = SeedDate, ModifiedDate = SeedDate
              },
              new SeedingDesignationLevel
              {
@@ -549,7 +552,7 @@ namespace PeldaTec.Entities.Common
                  Value = "L4",
                  IsActive = true,
                  IsDelete = false,
-                 CreatedDate = DateTime.Now
+                 CreatedDate = SeedDate, ModifiedDate = SeedDate
              });
         }
 
@@ -562,7 +565,7 @@ namespace PeldaTec.Entities.Common
                 Value = "Standard",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now
+                CreatedDate = SeedDate, ModifiedDate = SeedDate
             },
            new SeedingDisassemblyCategory
            {
@@ -570,7 +573,7 @@ namespace PeldaTec.Entities.Common
                Value = "NonStandard",
                IsActive = true,
                IsDelete = false,
-               CreatedDate = DateTime.Now
+               CreatedDate = SeedDate, ModifiedDate = SeedDate
            });
         }
 
@@ -583,7 +586,7 @@ namespace PeldaTec.Entities.Common
                 Value = "URL",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now
+                CreatedDate = SeedDate, ModifiedDate = SeedDate
             },
            new SeedingLinkCategory
            {
@@ -591,7 +594,7 @@ namespace PeldaTec.Entities.Common
                Value = "FILE",
                IsActive = true,
                IsDelete = false,
-               CreatedDate = DateTime.Now
+               CreatedDate = SeedDate, ModifiedDate = SeedDate
            });
         }
 
@@ -604,7 +607,7 @@ namespace PeldaTec.Entities.Common
                 Value = "IndianLink",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now
+                CreatedDate = SeedDate, ModifiedDate = SeedDate
             },
            new SeedingLinkType
            {
@@ -612,7 +615,7 @@ namespace PeldaTec.Entities.Common
                Value = "GlobalLink",
                IsActive = true,
                IsDelete = false,
-               CreatedDate = DateTime.Now
+               CreatedDate = SeedDate, ModifiedDate = SeedDate
            });
         }
 
@@ -625,7 +628,7 @@ namespace PeldaTec.Entities.Common
                 Value = "Offer",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now
+                CreatedDate = SeedDate, ModifiedDate = SeedDate
             },
            new SeedingMasterType
            {
@@ -633,7 +636,7 @@ namespace PeldaTec.Entities.Common
                Value = "SAP Master",
                IsActive = true,
                IsDelete = false,
-               CreatedDate = DateTime.Now
+               CreatedDate = SeedDate, ModifiedDate = SeedDate
            });
         }
 
@@ -646,7 +649,7 @@ namespace PeldaTec.Entities.Common
                 Value = "Operations Error",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now
+                CreatedDate = SeedDate, ModifiedDate = SeedDate
             },
            new SeedingNatureRootCause
            {
@@ -654,7 +657,7 @@ namespace PeldaTec.Entities.Common
                Value = "Product Complaint",
                IsActive = true,
                IsDelete = false,
-               CreatedDate = DateTime.Now
+               CreatedDate = SeedDate, ModifiedDate = SeedDate
            },
             new SeedingNatureRootCause
             {
@@ -662,7 +665,7 @@ namespace PeldaTec.Entities.Common
                 Value = "Sales",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now
+                CreatedDate = SeedDate, ModifiedDate = SeedDate
             },
             new SeedingNatureRootCause
             {
@@ -670,7 +673,7 @@ namespace PeldaTec.Entities.Common
                 Value = "Transporters Error",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now
+                CreatedDate = SeedDate, ModifiedDate = SeedDate
             },
             new SeedingNatureRootCause
             {
@@ -678,7 +681,7 @@ namespace PeldaTec.Entities.Common
                 Value = "Wrong Complaint",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now
+                CreatedDate = SeedDate, ModifiedDate = SeedDate
             });
         }
 
@@ -691,7 +694,7 @@ namespace PeldaTec.Entities.Common
                 Value = "Warranty",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now
+                CreatedDate = SeedDate, ModifiedDate = SeedDate
             },
            new SeedingOEFType
            {
@@ -699,7 +702,7 @@ namespace PeldaTec.Entities.Common
                Value = "Foreign Service",
                IsActive = true,
                IsDelete = false,
-               CreatedDate = DateTime.Now
+               CreatedDate = SeedDate, ModifiedDate = SeedDate
            });
         }
 
@@ -712,7 +715,7 @@ namespace PeldaTec.Entities.Common
                 Value = "PP",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now
+                CreatedDate = SeedDate, ModifiedDate = SeedDate
             },
            new SeedingOrderType
            {
@@ -720,7 +723,7 @@ namespace PeldaTec.Entities.Common
                Value = "NonPP",
                IsActive = true,
                IsDelete = false,
-               CreatedDate = DateTime.Now
+               CreatedDate = SeedDate, ModifiedDate = SeedDate
            });
         }
 
@@ -733,7 +736,7 @@ namespace PeldaTec.Entities.Common
                 Value = "Value",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now
+                CreatedDate = SeedDate, ModifiedDate = SeedDate
             },
            new SeedingPackingForwardingValueType
            {
@@ -741,7 +744,7 @@ namespace PeldaTec.Entities.Common
                Value = "Percentage",
                IsActive = true,
                IsDelete = false,
-               CreatedDate = DateTime.Now
+               CreatedDate = SeedDate, ModifiedDate = SeedDate
            });
         }
 
@@ -754,7 +757,7 @@ namespace PeldaTec.Entities.Common
                 Value = "Credit",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now
+                CreatedDate = SeedDate, ModifiedDate = SeedDate
             },
            new SeedingPaymentTermType
            {
@@ -762,7 +765,7 @@ namespace PeldaTec.Entities.Common
                Value = "NonCredit",
                IsActive = true,
                IsDelete = false,
-               CreatedDate = DateTime.Now
+               CreatedDate = SeedDate, ModifiedDate = SeedDate
            });
         }
 
@@ -775,7 +778,7 @@ namespace PeldaTec.Entities.Common
                 Value = "Individual",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now
+                CreatedDate = SeedDate, ModifiedDate = SeedDate
             },
            new SeedingPriceType
            {
@@ -783,7 +786,7 @@ namespace PeldaTec.Entities.Common
                Value = "Package",
                IsActive = true,
                IsDelete = false,
-               CreatedDate = DateTime.Now
+               CreatedDate = SeedDate, ModifiedDate = SeedDate
            });
         }
 
@@ -796,7 +799,7 @@ namespace PeldaTec.Entities.Common
                 Value = "PP",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now
+                CreatedDate = SeedDate, ModifiedDate = SeedDate
             },
            new SeedingQuotationType
            {
@@ -804,7 +807,7 @@ namespace PeldaTec.Entities.Common
                Value = "SD",
                IsActive = true,
                IsDelete = false,
-               CreatedDate = DateTime.Now
+               CreatedDate = SeedDate, ModifiedDate = SeedDate
            },
             new SeedingQuotationType
             {
@@ -812,7 +815,7 @@ namespace PeldaTec.Entities.Common
                 Value = "Normal",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now
+                CreatedDate = SeedDate, ModifiedDate = SeedDate
             });
         }
 
@@ -825,7 +828,7 @@ namespace PeldaTec.Entities.Common
                 Value = "NORTHWEST",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now
+                CreatedDate = SeedDate, ModifiedDate = SeedDate
             },
            new SeedingSalesDistrict
            {
@@ -833,7 +836,7 @@ namespace PeldaTec.Entities.Common
                Value = "SOUTHEAST",
                IsActive = true,
                IsDelete = false,
-               CreatedDate = DateTime.Now
+               CreatedDate = SeedDate, ModifiedDate = SeedDate
            });
         }
 
@@ -846,7 +849,7 @@ namespace PeldaTec.Entities.Common
                 Value = "New",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now
+                CreatedDate = SeedDate, ModifiedDate = SeedDate
             },
            new SeedingSelectCustomerType
            {
@@ -854,7 +857,7 @@ namespace PeldaTec.Entities.Common
                Value = "Common",
                IsActive = true,
                IsDelete = false,
-               CreatedDate = DateTime.Now
+               CreatedDate = SeedDate, ModifiedDate = SeedDate
            });
         }
 
@@ -867,7 +870,7 @@ namespace PeldaTec.Entities.Common
                 Value = "Not Required",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now
+                CreatedDate = SeedDate, ModifiedDate = SeedDate
             },
            new SeedingTextRequiredOnInvoice
            {
@@ -875,7 +878,7 @@ namespace PeldaTec.Entities.Common
                Value = "Original For \"Recipient” in dispatch cover",
                IsActive = true,
                IsDelete = false,
-               CreatedDate = DateTime.Now
+               CreatedDate = SeedDate, ModifiedDate = SeedDate
            });
         }
 
@@ -888,7 +891,7 @@ namespace PeldaTec.Entities.Common
                 Value = "Valid",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now
+                CreatedDate = SeedDate, ModifiedDate = SeedDate
             },
            new SeedingValidityType
            {
@@ -896,7 +899,7 @@ namespace PeldaTec.Entities.Common
                Value = "InValid",
                IsActive = true,
                IsDelete = false,
-               CreatedDate = DateTime.Now
+               CreatedDate = SeedDate, ModifiedDate = SeedDate
            });
         }
 
@@ -909,7 +912,7 @@ namespace PeldaTec.Entities.Common
                 Value = "Within Warranty",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now
+                CreatedDate = SeedDate, ModifiedDate = SeedDate
             },
            new SeedingWarrantyCriteria
            {
@@ -917,7 +920,7 @@ namespace PeldaTec.Entities.Common
                Value = "Extended Warranty",
                IsActive = true,
                IsDelete = false,
-               CreatedDate = DateTime.Now
+               CreatedDate = SeedDate, ModifiedDate = SeedDate
            },
          new SeedingWarrantyCriteria
          {
@@ -925,7 +928,7 @@ namespace PeldaTec.Entities.Common
              Value = "Outside Warranty",
              IsActive = true,
              IsDelete = false,
-             CreatedDate = DateTime.Now
+             CreatedDate = SeedDate, ModifiedDate = SeedDate
          },
          new SeedingWarrantyCriteria
          {
@@ -933,7 +936,7 @@ namespace PeldaTec.Entities.Common
              Value = "Foreign Service Order",
              IsActive = true,
              IsDelete = false,
-             CreatedDate = DateTime.Now
+             CreatedDate = SeedDate, ModifiedDate = SeedDate
          });
         }
 
@@ -950,7 +953,7 @@ namespace PeldaTec.Entities.Common
                 FinalApprovalDesignationID = 10,
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now
+                CreatedDate = SeedDate, ModifiedDate = SeedDate
             },
          new ConfigureFinalApproval
          {
@@ -962,7 +965,7 @@ namespace PeldaTec.Entities.Common
              FinalApprovalDesignationID = 10,
              IsActive = true,
              IsDelete = false,
-             CreatedDate = DateTime.Now
+             CreatedDate = SeedDate, ModifiedDate = SeedDate
          },
           new ConfigureFinalApproval
           {
@@ -974,7 +977,7 @@ namespace PeldaTec.Entities.Common
               FinalApprovalDesignationID = 10,
               IsActive = true,
               IsDelete = false,
-              CreatedDate = DateTime.Now
+              CreatedDate = SeedDate, ModifiedDate = SeedDate
           },
            new ConfigureFinalApproval
            {
@@ -986,7 +989,7 @@ namespace PeldaTec.Entities.Common
                FinalApprovalDesignationID = 2,
                IsActive = true,
                IsDelete = false,
-               CreatedDate = DateTime.Now
+               CreatedDate = SeedDate, ModifiedDate = SeedDate
            },
            new ConfigureFinalApproval
            {
@@ -998,7 +1001,7 @@ namespace PeldaTec.Entities.Common
                FinalApprovalDesignationID = 1,
                IsActive = true,
                IsDelete = false,
-               CreatedDate = DateTime.Now
+               CreatedDate = SeedDate, ModifiedDate = SeedDate
            },
            new ConfigureFinalApproval
            {
@@ -1010,7 +1013,7 @@ namespace PeldaTec.Entities.Common
                FinalApprovalDesignationID = 10,
                IsActive = true,
                IsDelete = false,
-               CreatedDate = DateTime.Now
+               CreatedDate = SeedDate, ModifiedDate = SeedDate
            },
            new ConfigureFinalApproval
            {
@@ -1022,7 +1025,7 @@ namespace PeldaTec.Entities.Common
                FinalApprovalDesignationID = 10,
                IsActive = true,
                IsDelete = false,
-               CreatedDate = DateTime.Now
+               CreatedDate = SeedDate, ModifiedDate = SeedDate
            },
            new ConfigureFinalApproval
            {
@@ -1034,7 +1037,7 @@ namespace PeldaTec.Entities.Common
                FinalApprovalDesignationID = 10,
                IsActive = true,
                IsDelete = false,
-               CreatedDate = DateTime.Now
+               CreatedDate = SeedDate, ModifiedDate = SeedDate
            },
            new ConfigureFinalApproval
            {
@@ -1046,7 +1049,7 @@ namespace PeldaTec.Entities.Common
                FinalApprovalDesignationID = null,
                IsActive = true,
                IsDelete = false,
-               CreatedDate = DateTime.Now
+               CreatedDate = SeedDate, ModifiedDate = SeedDate
            });
         }
 
@@ -1060,7 +1063,7 @@ namespace PeldaTec.Entities.Common
                 Name = "Quotation",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/quotation",
                 ParentId = null,
                 Sorting = 1
@@ -1072,7 +1075,7 @@ namespace PeldaTec.Entities.Common
                 Name = "COPS",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/cops",
                 ParentId = null,
                 Sorting = 3
@@ -1084,7 +1087,7 @@ namespace PeldaTec.Entities.Common
                 Name = "Flow",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/flow",
                 ParentId = null,
                 Sorting = 4
@@ -1096,7 +1099,7 @@ namespace PeldaTec.Entities.Common
                 Name = "Complaint",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/complaint",
                 ParentId = null,
                 Sorting = 5
@@ -1108,7 +1111,7 @@ namespace PeldaTec.Entities.Common
                 Name = "Customer",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/customer",
                 ParentId = null,
                 Sorting = 6
@@ -1120,7 +1123,7 @@ namespace PeldaTec.Entities.Common
                 Name = "Reports",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/reports",
                 ParentId = null,
                 Sorting = 7
@@ -1132,7 +1135,7 @@ namespace PeldaTec.Entities.Common
                 Name = "Disassembly",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/disassembly",
                 ParentId = null,
                 Sorting = 8
@@ -1144,7 +1147,7 @@ namespace PeldaTec.Entities.Common
                 Name = "Amendment",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/amendment",
                 ParentId = null,
                 Sorting = 9
@@ -1157,7 +1160,7 @@ namespace PeldaTec.Entities.Common
                 Name = "FOC",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/foc",
                 ParentId = null,
                 Sorting = 10
@@ -1169,7 +1172,7 @@ namespace PeldaTec.Entities.Common
                 Name = "Master",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/master",
                 ParentId = null,
                 Sorting = 11
@@ -1181,7 +1184,7 @@ namespace PeldaTec.Entities.Common
                 Name = "Approval",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/approval",
                 ParentId = null,
                 Sorting = 2
@@ -1193,7 +1196,7 @@ namespace PeldaTec.Entities.Common
                 Name = "Approval PP",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/approval/quotation/PP",
                 ParentId = 11,
                 Sorting = 1
@@ -1205,7 +1208,7 @@ namespace PeldaTec.Entities.Common
                 Name = "Approval SD",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/approval/quotation/SD",
                 ParentId = 11,
                 Sorting = 2
@@ -1217,7 +1220,7 @@ namespace PeldaTec.Entities.Common
                 Name = "Approval FOC",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/approval/foc",
                 ParentId = 11,
                 Sorting = 3
@@ -1229,7 +1232,7 @@ namespace PeldaTec.Entities.Common
                 Name = "Approval Disassembly",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/approval/disassembly",
                 ParentId = 11,
                 Sorting = 4
@@ -1241,7 +1244,7 @@ namespace PeldaTec.Entities.Common
                 Name = "Customer Payment Type",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/approval/customer/PaymentType",
                 ParentId = 11, //Approval
                 Sorting = 5
@@ -1253,7 +1256,7 @@ namespace PeldaTec.Entities.Common
                 Name = "Customer Master Type",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/approval/customer/MasterType",
                 ParentId = 11, //Approval
                 Sorting = 6
@@ -1265,7 +1268,7 @@ namespace PeldaTec.Entities.Common
                 Name = "Cops Transfer",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/cops/copsTransfer",
                 ParentId = 2, //COPS
                 Sorting = 2
@@ -1277,7 +1280,7 @@ namespace PeldaTec.Entities.Common
                 Name = "Flow Transfer",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/flow/flowTransfer",
                 ParentId = 3, //Flow
                 Sorting = 2
@@ -1289,7 +1292,7 @@ namespace PeldaTec.Entities.Common
                 Name = "Terms",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = null,
                 ParentId = 10, //Master
                 Sorting = 1
@@ -1301,7 +1304,7 @@ namespace PeldaTec.Entities.Common
                 Name = "Division",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = null,
                 ParentId = 10, //Master
                 Sorting = 2
@@ -1312,7 +1315,7 @@ namespace PeldaTec.Entities.Common
                 Name = "Others",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = null,
                 ParentId = 10, //Master
                 Sorting = 3
@@ -1323,7 +1326,7 @@ namespace PeldaTec.Entities.Common
                 Name = "Extra",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = null,
                 ParentId = 10, //Master
                 Sorting = 4
@@ -1334,7 +1337,7 @@ namespace PeldaTec.Entities.Common
                 Name = "Approval",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = null,
                 ParentId = 10, //Master
                 Sorting = 5
@@ -1345,7 +1348,7 @@ namespace PeldaTec.Entities.Common
                 Name = "User",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = null,
                 ParentId = 10, //Master
                 Sorting = 6
@@ -1356,7 +1359,7 @@ namespace PeldaTec.Entities.Common
                 Name = "Application",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/master/application",
                 ParentId = 20, //Terms
                 Sorting = 1
@@ -1367,7 +1370,7 @@ namespace PeldaTec.Entities.Common
                 Name = "Payment Terms",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/master/paymentTerms",
                 ParentId = 20, //Terms
                 Sorting = 2
@@ -1378,7 +1381,7 @@ namespace PeldaTec.Entities.Common
                 Name = "Transport Terms",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/master/transporterTerms",
                 ParentId = 20, //Terms
                 Sorting = 3
@@ -1389,7 +1392,7 @@ namespace PeldaTec.Entities.Common
                 Name = "Industry",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/master/industry",
                 ParentId = 20, //Terms
                 Sorting = 4
@@ -1400,7 +1403,7 @@ namespace PeldaTec.Entities.Common
                 Name = "Delivery Terms",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/master/deliveryTerms",
                 ParentId = 20, //Terms
                 Sorting = 5
@@ -1411,7 +1414,7 @@ namespace PeldaTec.Entities.Common
                 Name = "Freight Terms",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/master/masterFreight",
                 ParentId = 20, //Terms
                 Sorting = 6
@@ -1422,7 +1425,7 @@ namespace PeldaTec.Entities.Common
                 Name = "Warranty",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/master/warrantyType",
                 ParentId = 20, //Terms
                 Sorting = 7
@@ -1433,7 +1436,7 @@ namespace PeldaTec.Entities.Common
                 Name = "GST Terms",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/master/gstTerms",
                 ParentId = 20, //Terms
                 Sorting = 8
@@ -1444,7 +1447,7 @@ namespace PeldaTec.Entities.Common
                 Name = "Sales Office",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/master/salesOffice",
                 ParentId = 21, //Division
                 Sorting = 1
@@ -1455,7 +1458,7 @@ namespace PeldaTec.Entities.Common
                 Name = "Department",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/master/department",
                 ParentId = 21, //Division
                 Sorting = 2
@@ -1466,7 +1469,7 @@ namespace PeldaTec.Entities.Common
                 Name = "Sub Department",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/master/subDept",
                 ParentId = 21, //Division
                 Sorting = 3
@@ -1477,7 +1480,7 @@ namespace PeldaTec.Entities.Common
                 Name = "Region",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/master/region",
                 ParentId = 21, //Division
                 Sorting = 4
@@ -1488,7 +1491,7 @@ namespace PeldaTec.Entities.Common
                 Name = "Branch",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/master/branch",
                 ParentId = 21, //Division
                 Sorting = 5
@@ -1499,7 +1502,7 @@ namespace PeldaTec.Entities.Common
                 Name = "Plant",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/master/plant",
                 ParentId = 21, //Division
                 Sorting = 6
@@ -1511,7 +1514,7 @@ namespace PeldaTec.Entities.Common
                 Name = "Currency",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/master/currency",
                 ParentId = 22, //Others
                 Sorting = 1
@@ -1523,7 +1526,7 @@ namespace PeldaTec.Entities.Common
                 Name = "Discount",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/master/discount",
                 ParentId = 22, //Others
                 Sorting = 2
@@ -1535,7 +1538,7 @@ namespace PeldaTec.Entities.Common
                 Name = "Drive Flow Employee",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/master/driveFlowEmp",
                 ParentId = 22, //Others
                 Sorting = 3
@@ -1547,7 +1550,7 @@ namespace PeldaTec.Entities.Common
                 Name = "XML Info",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/master/XmlInfo",
                 ParentId = 22, //Others
                 Sorting = 4
@@ -1559,7 +1562,7 @@ namespace PeldaTec.Entities.Common
                 Name = "XML Detail",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/master/xMLParameters",
                 ParentId = 22, //Others
                 Sorting = 5
@@ -1571,7 +1574,7 @@ namespace PeldaTec.Entities.Common
                 Name = "HSN Code XML",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/master/HSNCodeXml",
                 ParentId = 22, //Others
                 Sorting = 6
@@ -1583,7 +1586,7 @@ namespace PeldaTec.Entities.Common
                 Name = "Payment Term Binding",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/master/paymentTermBinding",
                 ParentId = 22, //Others
                 Sorting = 7
@@ -1595,7 +1598,7 @@ namespace PeldaTec.Entities.Common
                 Name = "Announcement",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/master/announcement",
                 ParentId = 22, //Others
                 Sorting = 8
@@ -1607,7 +1610,7 @@ namespace PeldaTec.Entities.Common
                 Name = "Complaint Code For Cause",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/master/complaintCodeForCause",
                 ParentId = 22, //Others
                 Sorting = 9
@@ -1619,7 +1622,7 @@ namespace PeldaTec.Entities.Common
                 Name = "LR Endorsed",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/master/lrEndorsed",
                 ParentId = 22, //Others
                 Sorting = 10
@@ -1630,7 +1633,7 @@ namespace PeldaTec.Entities.Common
                 Name = "Vendor FOC Supply",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/master/sewFocSupply",
                 ParentId = 22, //Others
                 Sorting = 11
@@ -1641,7 +1644,7 @@ namespace PeldaTec.Entities.Common
                 Name = "Unit Damage",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/master/unitDamage",
                 ParentId = 22, //Others
                 Sorting = 12
@@ -1653,7 +1656,7 @@ namespace PeldaTec.Entities.Common
                 Name = "Closing Remark",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/master/closingRemark",
                 ParentId = 22, //Others
                 Sorting = 13
@@ -1665,7 +1668,7 @@ namespace PeldaTec.Entities.Common
                 Name = "Country",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/master/country",
                 ParentId = 23, //Extra
                 Sorting = 1
@@ -1677,7 +1680,7 @@ namespace PeldaTec.Entities.Common
                 Name = "State",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/master/state",
                 ParentId = 23, //Extra
                 Sorting = 2
@@ -1689,7 +1692,7 @@ namespace PeldaTec.Entities.Common
                 Name = "District",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/master/district",
                 ParentId = 23, //Extra
                 Sorting = 3
@@ -1701,7 +1704,7 @@ namespace PeldaTec.Entities.Common
                 Name = "City",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/master/city",
                 ParentId = 23, //Extra
                 Sorting = 4
@@ -1713,7 +1716,7 @@ namespace PeldaTec.Entities.Common
                 Name = "Designation",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/master/designation",
                 ParentId = 23, //Extra
                 Sorting = 5
@@ -1725,7 +1728,7 @@ namespace PeldaTec.Entities.Common
                 Name = "Status",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/master/status",
                 ParentId = 23, //Extra
                 Sorting = 6
@@ -1737,7 +1740,7 @@ namespace PeldaTec.Entities.Common
                 Name = "Amendment Type",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/master/amendmentMaster",
                 ParentId = 23, //Extra
                 Sorting = 7
@@ -1749,7 +1752,7 @@ namespace PeldaTec.Entities.Common
                 Name = "Backup",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/master/backupType",
                 ParentId = 23, //Extra
                 Sorting = 8
@@ -1761,7 +1764,7 @@ namespace PeldaTec.Entities.Common
                 Name = "Cost Debit To",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/master/costDebitTo",
                 ParentId = 23, //Extra
                 Sorting = 9
@@ -1773,7 +1776,7 @@ namespace PeldaTec.Entities.Common
                 Name = "Document Type",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/master/documentType",
                 ParentId = 23, //Extra
                 Sorting = 10
@@ -1785,7 +1788,7 @@ namespace PeldaTec.Entities.Common
                 Name = "Priority",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/master/priority",
                 ParentId = 23, //Extra
                 Sorting = 11
@@ -1797,7 +1800,7 @@ namespace PeldaTec.Entities.Common
                 Name = "Rejection",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/master/rejection",
                 ParentId = 23, //Extra
                 Sorting = 12
@@ -1809,7 +1812,7 @@ namespace PeldaTec.Entities.Common
                 Name = "Category",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/master/category",
                 ParentId = 23, //Extra
                 Sorting = 13
@@ -1821,7 +1824,7 @@ namespace PeldaTec.Entities.Common
                  Name = "ShipmentMode",
                  IsActive = true,
                  IsDelete = false,
-                 CreatedDate = DateTime.Now,
+                 CreatedDate = SeedDate, ModifiedDate = SeedDate,
                  Link = "/master/shipmentMode",
                  ParentId = 23, //Extra
                  Sorting = 14
@@ -1833,7 +1836,7 @@ namespace PeldaTec.Entities.Common
                  Name = "Amendment Type Detail",
                  IsActive = true,
                  IsDelete = false,
-                 CreatedDate = DateTime.Now,
+                 CreatedDate = SeedDate, ModifiedDate = SeedDate,
                  Link = "/master/amendmentTypeDetail",
                  ParentId = 23, //Extra
                  Sorting = 15
@@ -1845,7 +1848,7 @@ namespace PeldaTec.Entities.Common
                  Name = "Priority Order Type",
                  IsActive = true,
                  IsDelete = false,
-                 CreatedDate = DateTime.Now,
+                 CreatedDate = SeedDate, ModifiedDate = SeedDate,
                  Link = "/master/priorityOrderType",
                  ParentId = 23, //Extra
                  Sorting = 16
@@ -1857,7 +1860,7 @@ namespace PeldaTec.Entities.Common
                  Name = "Tax Class",
                  IsActive = true,
                  IsDelete = false,
-                 CreatedDate = DateTime.Now,
+                 CreatedDate = SeedDate, ModifiedDate = SeedDate,
                  Link = "/master/taxClass",
                  ParentId = 23, //Extra
                  Sorting = 17
@@ -1869,7 +1872,7 @@ namespace PeldaTec.Entities.Common
                  Name = "Link",
                  IsActive = true,
                  IsDelete = false,
-                 CreatedDate = DateTime.Now,
+                 CreatedDate = SeedDate, ModifiedDate = SeedDate,
                  Link = "/master/link",
                  ParentId = 23, //Extra
                  Sorting = 18
@@ -1881,7 +1884,7 @@ namespace PeldaTec.Entities.Common
                  Name = "FOC Reason",
                  IsActive = true,
                  IsDelete = false,
-                 CreatedDate = DateTime.Now,
+                 CreatedDate = SeedDate, ModifiedDate = SeedDate,
                  Link = "/master/focReason",
                  ParentId = 23, //Extra
                  Sorting = 19
@@ -1893,7 +1896,7 @@ namespace PeldaTec.Entities.Common
                  Name = "Attachment Type",
                  IsActive = true,
                  IsDelete = false,
-                 CreatedDate = DateTime.Now,
+                 CreatedDate = SeedDate, ModifiedDate = SeedDate,
                  Link = "/master/attachmentType",
                  ParentId = 23, //Extra
                  Sorting = 20
@@ -1905,7 +1908,7 @@ namespace PeldaTec.Entities.Common
                  Name = "Sub Attachment Type",
                  IsActive = true,
                  IsDelete = false,
-                 CreatedDate = DateTime.Now,
+                 CreatedDate = SeedDate, ModifiedDate = SeedDate,
                  Link = "/master/subAttachmentType",
                  ParentId = 23, //Extra
                  Sorting = 21
@@ -1917,7 +1920,7 @@ namespace PeldaTec.Entities.Common
                  Name = "OAFailure",
                  IsActive = true,
                  IsDelete = false,
-                 CreatedDate = DateTime.Now,
+                 CreatedDate = SeedDate, ModifiedDate = SeedDate,
                  Link = "/master/oaFailure",
                  ParentId = 23, //Extra
                  Sorting = 22
@@ -1929,7 +1932,7 @@ namespace PeldaTec.Entities.Common
                  Name = "Complaint Administrator",
                  IsActive = true,
                  IsDelete = false,
-                 CreatedDate = DateTime.Now,
+                 CreatedDate = SeedDate, ModifiedDate = SeedDate,
                  Link = "/master/complaintAdministrator",
                  ParentId = 23, //Extra
                  Sorting = 23
@@ -1941,7 +1944,7 @@ namespace PeldaTec.Entities.Common
                  Name = "Container Number",
                  IsActive = true,
                  IsDelete = false,
-                 CreatedDate = DateTime.Now,
+                 CreatedDate = SeedDate, ModifiedDate = SeedDate,
                  Link = "/master/containerNumber",
                  ParentId = 23, //Extra
                  Sorting = 24
@@ -1953,7 +1956,7 @@ namespace PeldaTec.Entities.Common
                 Name = "Configure Final Approval",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/master/configureFinalApproval",
                 ParentId = 24, //Approval
                 Sorting = 1
@@ -1965,7 +1968,7 @@ namespace PeldaTec.Entities.Common
                 Name = "Approval Limit",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/master/approvalLimit",
                 ParentId = 24, //Approval
                 Sorting = 2
@@ -1977,7 +1980,7 @@ namespace PeldaTec.Entities.Common
                 Name = "Configure Login Image",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/master/configureLoginImage",
                 ParentId = 24, //Approval
                 Sorting = 3
@@ -1989,7 +1992,7 @@ namespace PeldaTec.Entities.Common
                 Name = "Employee",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/master/employee",
                 ParentId = 25, //User
                 Sorting = 1
@@ -2001,7 +2004,7 @@ namespace PeldaTec.Entities.Common
                 Name = "Menu",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/master/menuRights",
                 ParentId = 25, //User
                 Sorting = 2
@@ -2013,7 +2016,7 @@ namespace PeldaTec.Entities.Common
                 Name = "COPS",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/cops",
                 ParentId = 2,
                 Sorting = 1
@@ -2025,7 +2028,7 @@ namespace PeldaTec.Entities.Common
                 Name = "Flow",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/flow",
                 ParentId = 3,
                 Sorting = 1
@@ -2037,7 +2040,7 @@ namespace PeldaTec.Entities.Common
                 Name = "Email",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/email",
                 ParentId = 0,
                 Sorting = 1
@@ -2049,7 +2052,7 @@ namespace PeldaTec.Entities.Common
                 Name = "Profile",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/profile",
                 ParentId = 0,
                 Sorting = 2
@@ -2061,7 +2064,7 @@ namespace PeldaTec.Entities.Common
                 Name = "Links",
                 IsActive = true,
                 IsDelete = false,
-                CreatedDate = DateTime.Now,
+                CreatedDate = SeedDate, ModifiedDate = SeedDate,
                 Link = "/linksPath",
                 ParentId = 0,
                 Sorting = 3
@@ -2073,7 +2076,7 @@ namespace PeldaTec.Entities.Common
                  Name = "Stand Alone DIB",
                  IsActive = true,
                  IsDelete = false,
-                 CreatedDate = DateTime.Now,
+                 CreatedDate = SeedDate, ModifiedDate = SeedDate,
                  Link = null,
                  ParentId = 0,
                  Sorting = 4

@@ -14,8 +14,17 @@ namespace PeldaTec.Entities.CustomValidatorAttribute
             if (value != ValueProviderResult.None)
             {
                 bindingContext.ModelState.SetModelValue(bindingContext.ModelName, value);
-                var model = JsonSerializer.Deserialize(value.FirstValue, bindingContext.ModelType, new JsonSerializerOptions(JsonSerializerDefaults.Web));
-                bindingContext.Result = ModelBindingResult.Success(model);
+                try
+                {
+                    var model = JsonSerializer.Deserialize(value.FirstValue, bindingContext.ModelType, new JsonSerializerOptions(JsonSerializerDefaults.Web));
+                    bindingContext.Result = ModelBindingResult.Success(model);
+                }
+                catch (JsonException exception)
+                {
+                    // Empty or malformed JSON is the caller's error: report it in ModelState, as other binders do.
+                    bindingContext.ModelState.TryAddModelError(bindingContext.ModelName, exception.Message);
+                    bindingContext.Result = ModelBindingResult.Failed();
+                }
             }
             return Task.CompletedTask;
         }
