@@ -13,8 +13,5 @@ namespace PeldaTec.Entities.Migrations
     [Migration("20240823061908_AddFieldsCopsTempLoad1")]
     public partial class AddFieldsCopsTempLoad1 : Migration
     {
-        public AddFieldsCopsTempLoad1()
-        {
-        }
     }
 }

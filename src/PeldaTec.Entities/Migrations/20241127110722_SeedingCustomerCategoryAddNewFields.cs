@@ -13,8 +13,6 @@ namespace PeldaTec.Entities.Migrations
     [Migration("20241127110722_SeedingCustomerCategoryAddNewFields")]
     public partial class SeedingCustomerCategoryAddNewFields : Migration
     {
-        public SeedingCustomerCategoryAddNewFields() {}
-
         /// <inheritdoc />
         protected override void Up(MigrationBuilder migrationBuilder)
         {

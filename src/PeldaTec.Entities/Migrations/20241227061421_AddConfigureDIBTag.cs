@@ -9,10 +9,6 @@ namespace PeldaTec.Entities.Migrations
     [Migration("20241227061421_AddConfigureDIBTag")]
     public partial class AddConfigureDIBTag : Migration
     {
-        public AddConfigureDIBTag()
-        {
-        }
-
         /// <inheritdoc />
         protected override void Up(MigrationBuilder migrationBuilder)
         {

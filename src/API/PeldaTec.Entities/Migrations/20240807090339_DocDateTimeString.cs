@@ -13,11 +13,6 @@ namespace PeldaTec.Entities.Migrations
     [Migration("20240807090339_DocDateTimeString")]
     public partial class DocDateTimeString : Migration
     {
-        public DocDateTimeString()
-        {
-
-        }
-
         /// <inheritdoc />
         protected override void Up(MigrationBuilder migrationBuilder)
         {

@@ -12,8 +12,5 @@ namespace PeldaTec.Entities.Migrations
     [Migration("20240722061607_AddCopsLoadTemp")]
     public partial class AddCopsLoadTemp : Migration
     {
-        public AddCopsLoadTemp()
-        {
-        }
     }
 }

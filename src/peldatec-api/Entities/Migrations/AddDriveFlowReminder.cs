@@ -13,8 +13,6 @@ namespace PeldaTec.Entities.Migrations
     [Migration("20240524101948_AddDriveFlowReminder")]
     public partial class AddDriveFlowReminder : Migration
     {
-        public AddDriveFlowReminder() { }
-
         /// <inheritdoc />
         protected override void Up(MigrationBuilder migrationBuilder)
         {
