@@ -334,7 +334,7 @@ namespace PeldaTec.Entities.ViewModel
 
         public List<QuotationApprovedDiscountLogDetailsVM> QuotationApprovedDiscountLogDetails { get; set; }
     }
-    public class QuotationApprovedDiscountLogDetailsVM : global::Entities.Models.BaseEntity
+    public class QuotationApprovedDiscountLogDetailsVM : BaseEntity
     {
 
         public int? QuotationApprovedDiscountLogId { get; set; }

@@ -36,7 +36,7 @@ namespace Entities.ViewModel
             System.Text.StringBuilder sb = new System.Text.StringBuilder();
             if (paginationBy.SearchBy == null || paginationBy.SearchBy.Count() == 0)
             {
-                sb.AppendFormat($"true");
+                sb.Append("true");
             }
             else
             {
